@@ -68,7 +68,7 @@ namespace AndroidX.Credentials {
 		/// Bundle of data that can be used to query candidate providers; null when the Java getter
 		/// returns null.
 		/// </summary>
-		public global::Android.OS.Bundle? CandidateQueryData {
+		public unsafe global::Android.OS.Bundle? CandidateQueryData {
 			// Metadata.xml XPath method reference: path="/api/package[@name='androidx.credentials']/class[@name='CreateCredentialRequest']/method[@name='getCandidateQueryData' and count(parameter)=0]"
 			[Register ("getCandidateQueryData", "()Landroid/os/Bundle;", "")]
 			get {
@@ -83,7 +83,7 @@ namespace AndroidX.Credentials {
 		/// Bundle holding the credential data for this request, read from Java on each access with
 		/// no caching.
 		/// </summary>
-		public global::Android.OS.Bundle? CredentialData {
+		public unsafe global::Android.OS.Bundle? CredentialData {
 			// Metadata.xml XPath method reference: path="/api/package[@name='androidx.credentials']/class[@name='CreateCredentialRequest']/method[@name='getCredentialData' and count(parameter)=0]"
 			[Register ("getCredentialData", "()Landroid/os/Bundle;", "")]
 			get {
@@ -95,7 +95,7 @@ namespace AndroidX.Credentials {
 		/// Calls the Java boolean getter each time; the value comes straight from the JNI call,
 		/// with no conversion step.
 		/// </summary>
-		public bool IsAutoSelectAllowed {
+		public unsafe bool IsAutoSelectAllowed {
 			// Metadata.xml XPath method reference: path="/api/package[@name='androidx.credentials']/class[@name='CreateCredentialRequest']/method[@name='isAutoSelectAllowed' and count(parameter)=0]"
 			[Register ("isAutoSelectAllowed", "()Z", "")]
 			get {
@@ -106,7 +106,7 @@ namespace AndroidX.Credentials {
 		/// <summary>
 		/// True when the request is limited to the system provider, read from Java on every access.
 		/// </summary>
-		public bool IsSystemProviderRequired {
+		public unsafe bool IsSystemProviderRequired {
 			// Metadata.xml XPath method reference: path="/api/package[@name='androidx.credentials']/class[@name='CreateCredentialRequest']/method[@name='isSystemProviderRequired' and count(parameter)=0]"
 			[Register ("isSystemProviderRequired", "()Z", "")]
 			get {
@@ -117,7 +117,7 @@ namespace AndroidX.Credentials {
 		/// <summary>
 		/// Origin string the request was made for, or null when Java returns null.
 		/// </summary>
-		public string? Origin {
+		public unsafe string? Origin {
 			// Metadata.xml XPath method reference: path="/api/package[@name='androidx.credentials']/class[@name='CreateCredentialRequest']/method[@name='getOrigin' and count(parameter)=0]"
 			[Register ("getOrigin", "()Ljava/lang/String;", "")]
 			get {
@@ -131,7 +131,7 @@ namespace AndroidX.Credentials {
 		/// Credential type string of this request, fetched from Java every time the property is
 		/// read.
 		/// </summary>
-		public string? Type {
+		public unsafe string? Type {
 			// Metadata.xml XPath method reference: path="/api/package[@name='androidx.credentials']/class[@name='CreateCredentialRequest']/method[@name='getType' and count(parameter)=0]"
 			[Register ("getType", "()Ljava/lang/String;", "")]
 			get {
@@ -386,7 +386,7 @@ namespace AndroidX.Credentials {
 			/// Icon for the credential type, or null; it is flagged XAOBS001, so reading it causes
 			/// a compiler warning.
 			/// </summary>
-			public global::Android.Graphics.Drawables.Icon? CredentialTypeIcon {
+			public unsafe global::Android.Graphics.Drawables.Icon? CredentialTypeIcon {
 				// Metadata.xml XPath method reference: path="/api/package[@name='androidx.credentials']/class[@name='CreateCredentialRequest']/class[@name='DisplayInfo']/method[@name='getCredentialTypeIcon' and count(parameter)=0]"
 				[Register ("getCredentialTypeIcon", "()Landroid/graphics/drawable/Icon;", "")]
 				[global::System.Obsolete ("While this member is 'public', Google considers it internal API and reserves the right to modify or delete it in the future. Use at your own risk.", DiagnosticId="XAOBS001")]
@@ -399,7 +399,7 @@ namespace AndroidX.Credentials {
 			/// Preferred default provider string, copied out of Java on each read; flagged
 			/// XAOBS001.
 			/// </summary>
-			public string? PreferDefaultProvider {
+			public unsafe string? PreferDefaultProvider {
 				// Metadata.xml XPath method reference: path="/api/package[@name='androidx.credentials']/class[@name='CreateCredentialRequest']/class[@name='DisplayInfo']/method[@name='getPreferDefaultProvider' and count(parameter)=0]"
 				[Register ("getPreferDefaultProvider", "()Ljava/lang/String;", "")]
 				[global::System.Obsolete ("While this member is 'public', Google considers it internal API and reserves the right to modify or delete it in the future. Use at your own risk.", DiagnosticId="XAOBS001")]
@@ -412,7 +412,7 @@ namespace AndroidX.Credentials {
 			/// Raw Java CharSequence for the display name, so any formatting it carries is kept;
 			/// UserDisplayName below gives plain text.
 			/// </summary>
-			public global::Java.Lang.ICharSequence? UserDisplayNameFormatted {
+			public unsafe global::Java.Lang.ICharSequence? UserDisplayNameFormatted {
 				// Metadata.xml XPath method reference: path="/api/package[@name='androidx.credentials']/class[@name='CreateCredentialRequest']/class[@name='DisplayInfo']/method[@name='getUserDisplayName' and count(parameter)=0]"
 				[Register ("getUserDisplayName", "()Ljava/lang/CharSequence;", "")]
 				get {
@@ -433,7 +433,7 @@ namespace AndroidX.Credentials {
 			/// Raw Java CharSequence for the user id, wrapped through GetObject, which takes over
 			/// the returned local reference.
 			/// </summary>
-			public global::Java.Lang.ICharSequence? UserIdFormatted {
+			public unsafe global::Java.Lang.ICharSequence? UserIdFormatted {
 				// Metadata.xml XPath method reference: path="/api/package[@name='androidx.credentials']/class[@name='CreateCredentialRequest']/class[@name='DisplayInfo']/method[@name='getUserId' and count(parameter)=0]"
 				[Register ("getUserId", "()Ljava/lang/CharSequence;", "")]
 				get {

@@ -58,7 +58,7 @@ namespace AndroidX.Credentials {
 		/// <summary>
 		/// Response data Bundle, wrapped anew on each read; null if Java returns none.
 		/// </summary>
-		public global::Android.OS.Bundle? Data {
+		public unsafe global::Android.OS.Bundle? Data {
 			// Metadata.xml XPath method reference: path="/api/package[@name='androidx.credentials']/class[@name='CreateCredentialResponse']/method[@name='getData' and count(parameter)=0]"
 			[Register ("getData", "()Landroid/os/Bundle;", "")]
 			get {
@@ -66,7 +66,7 @@ namespace AndroidX.Credentials {
 			}
 		}
 
-		public string? Type {
+		public unsafe string? Type {
 			// Metadata.xml XPath method reference: path="/api/package[@name='androidx.credentials']/class[@name='CreateCredentialResponse']/method[@name='getType' and count(parameter)=0]"
 			[Register ("getType", "()Ljava/lang/String;", "")]
 			get {
