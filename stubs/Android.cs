@@ -90,6 +90,16 @@ namespace Android.Content
 	}
 }
 
+namespace Android.Content.PM
+{
+	[Register ("android/content/pm/SigningInfo", DoNotGenerateAcw = true)]
+	public sealed class SigningInfo : Java.Lang.Object
+	{
+		public SigningInfo () : base (JavaVM.NewRef (new android.content.pm.SigningInfo ()), JniHandleOwnership.TransferLocalRef) { }
+		internal SigningInfo (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
 namespace Android.App
 {
 	[Register ("android/app/PendingIntent", DoNotGenerateAcw = true)]

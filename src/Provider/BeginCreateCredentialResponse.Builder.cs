@@ -75,7 +75,7 @@ public partial class BeginCreateCredentialResponse {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='androidx.credentials.provider']/class[@name='BeginCreateCredentialResponse']/class[@name='Builder']/constructor[@name='BeginCreateCredentialResponse.Builder' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creating a Java builder when a handle is already set, which happens when the
 			// Java object came first and this peer is being attached to it.

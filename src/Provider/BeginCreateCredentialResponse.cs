@@ -77,7 +77,7 @@ public sealed partial class BeginCreateCredentialResponse : global::Java.Lang.Ob
 
 	// Metadata.xml XPath constructor reference: path="/api/package[@name='androidx.credentials.provider']/class[@name='BeginCreateCredentialResponse']/constructor[@name='BeginCreateCredentialResponse' and count(parameter)=0]"
 	[global::Android.Runtime.Register (".ctor", "()V", "")]
-	public BeginCreateCredentialResponse () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe BeginCreateCredentialResponse () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// A set handle means the Java object already exists and this managed peer is being
 		// attached to it, so no second Java instance is made.

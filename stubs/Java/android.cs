@@ -42,6 +42,13 @@ namespace android.content
 	}
 }
 
+namespace android.content.pm
+{
+	internal sealed class SigningInfo
+	{
+	}
+}
+
 namespace android.app
 {
 	internal sealed class PendingIntent

@@ -66,7 +66,7 @@ public sealed partial class BeginGetCredentialUtil : global::Java.Lang.Object {
 	}
 
 	[global::Android.Runtime.Register (".ctor", "()V", "")]
-	public BeginGetCredentialUtil ()
+	public unsafe BeginGetCredentialUtil ()
 		: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		const string __id = "()V";

@@ -49,7 +49,7 @@ public sealed partial class ClearCredentialUtil : global::Java.Lang.Object {
 	}
 
 	[global::Android.Runtime.Register (".ctor", "()V", "")]
-	public ClearCredentialUtil ()
+	public unsafe ClearCredentialUtil ()
 		: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		const string __id = "()V";
