@@ -45,10 +45,10 @@ namespace Android.OS
 	{
 		public IOutcomeReceiverInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		android.os.OutcomeReceiver Java => (android.os.OutcomeReceiver) JavaVM.Deref (Handle)!;
-
-		public void OnResult (Java.Lang.Object? result) => Java.onResult (result == null ? null : JavaVM.Deref (result.Handle));
-		public void OnError (Java.Lang.Throwable error) => Java.onError ((java.lang.Throwable) JavaVM.Deref (error.Handle)!);
+		public void OnResult (Java.Lang.Object? result) =>
+			JavaVM.CallVirtual (JavaVM.Deref (Handle)!, "onResult", "(Ljava/lang/Object;)V", result == null ? null : JavaVM.Deref (result.Handle));
+		public void OnError (Java.Lang.Throwable error) =>
+			JavaVM.CallVirtual (JavaVM.Deref (Handle)!, "onError", "(Ljava/lang/Throwable;)V", JavaVM.Deref (error.Handle));
 	}
 }
 
@@ -87,6 +87,14 @@ namespace Android.Content
 		}
 
 		public Android.OS.Bundle? Extras => GetObject<Android.OS.Bundle> (JavaVM.NewRef (Java.extras), JniHandleOwnership.TransferLocalRef);
+
+		public Intent PutExtra (string name, Java.Lang.Object? value)
+		{
+			Java.extras.put (name, value == null ? null : JavaVM.Deref (value.Handle));
+			return this;
+		}
+
+		public Java.Lang.Object? GetParcelableExtra (string name) => GetObject<Java.Lang.Object> (JavaVM.NewRef (Java.extras.get (name)), JniHandleOwnership.TransferLocalRef);
 	}
 }
 

@@ -1,6 +1,5 @@
 // Stand-in for the Java-side Android platform classes that the binding and the androidx stand-in
-// use (Bundle, Intent, PendingIntent, Slice, Icon, Context, the credential service's platform
-// requests and responses): plain C# classes named as in Java, in JavaVM's object table. Not Android.
+// use (Bundle, Intent, PendingIntent, Slice, Icon, Context): plain C# classes named as in Java, in JavaVM's object table. Not Android.
 namespace android.os
 {
 	internal sealed class Bundle
@@ -14,12 +13,6 @@ namespace android.os
 
 	internal sealed class CancellationSignal
 	{
-	}
-
-	internal interface OutcomeReceiver
-	{
-		void onResult (object? result);
-		void onError (java.lang.Throwable error);
 	}
 }
 
