@@ -60,6 +60,11 @@ namespace Android.Content
 	{
 		public Context () : base (JavaVM.NewRef (new android.content.Context ()), JniHandleOwnership.TransferLocalRef) { }
 		protected Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		/// <summary>The stand-in's form of the manifest entry naming the app's credential provider.</summary>
+		public IJavaObject? CredentialProvider {
+			set => ((android.content.Context) JavaVM.Deref (Handle)!).credentialProvider = value == null ? null : JavaVM.Deref (value.Handle);
+		}
 	}
 
 	[Register ("android/content/ComponentName", DoNotGenerateAcw = true)]

@@ -123,10 +123,19 @@ namespace Java.Lang
 
 namespace Java.Util.Concurrent
 {
-	[Register ("java/util/concurrent/Executor")]
+	[Register ("java/util/concurrent/Executor", "", "Java.Util.Concurrent.IExecutorInvoker")]
 	public interface IExecutor : IJavaObject, IJavaPeerable
 	{
 		void Execute (Java.Lang.IRunnable command);
+	}
+
+	/// <summary>Wraps a Java-side executor, as the manager hands one to an app's credential provider.</summary>
+	internal sealed class IExecutorInvoker : Java.Lang.Object, IExecutor
+	{
+		public IExecutorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public void Execute (Java.Lang.IRunnable command) =>
+			JavaVM.CallVirtual (JavaVM.Deref (Handle)!, "execute", "(Ljava/lang/Runnable;)V", JavaVM.Deref (command.Handle));
 	}
 }
 

@@ -126,8 +126,9 @@ internal static class JavaVM
 	{
 		if (cls.Type != null && cls.Type.IsInstanceOfType (value))
 			return true;
-		var peer = PeerOf (value);
-		return peer != null && peer.GetType ().GetInterfaces ().Prepend (peer.GetType ())
+		// A managed peer, or a Java-side object that names the interface it implements.
+		var type = (PeerOf (value) ?? value).GetType ();
+		return type.GetInterfaces ().Prepend (type)
 			.Any (t => t.GetCustomAttribute<RegisterAttribute> (false)?.Name == cls.Name);
 	}
 

@@ -20,6 +20,8 @@ namespace android.content
 {
 	internal class Context
 	{
+		/// <summary>The credential provider that the app's manifest names, if any.</summary>
+		public object? credentialProvider;
 	}
 
 	internal sealed class ComponentName

@@ -1,7 +1,7 @@
 // Stand-in for the Java androidx.credentials CredentialManager and the device's credential
-// service behind it: the manager that create (context) returns is backed by a plain in-memory
-// store of the credentials created through it (one store per context). Not the real library and
-// not a credential service.
+// service behind it: the manager that create (context) returns asks the credential provider that
+// the app names on its context, else a plain in-memory store of the credentials created through
+// it (one store per context). Not the real library and not a credential service.
 using System.Runtime.CompilerServices;
 using android.os;
 using androidx.credentials.exceptions;
@@ -26,17 +26,64 @@ namespace androidx.credentials
 	{
 	}
 
+	/// <summary>What the manager answers through; an app's provider sees the manager's own as one.</summary>
+	[Android.Runtime.Register ("androidx/credentials/CredentialManagerCallback")]
+	internal sealed class Outcome
+	{
+		public object? result;
+		public java.lang.Throwable? error;
+		public void onResult (object? result) => this.result = result;
+		public void onError (object? error) => this.error = (java.lang.Throwable?) error;
+	}
+
 	internal sealed class CredentialManagerImpl : CredentialManager
 	{
+		const string CALLBACK = "Ljava/util/concurrent/Executor;Landroidx/credentials/CredentialManagerCallback;)V";
 		static readonly ConditionalWeakTable<android.content.Context, CredentialManagerImpl> managers = new ();
+		readonly android.content.Context context;
 		readonly List<Credential> store = new ();
 		Credential? signedIn;
 
-		public static CredentialManagerImpl For (android.content.Context context) => managers.GetValue (context, _ => new ());
+		CredentialManagerImpl (android.content.Context context) => this.context = context;
 
-		// The suspend forms answer at once: the result, or the exception thrown.
+		public static CredentialManagerImpl For (android.content.Context context) => managers.GetValue (context, c => new (c));
 
-		public object createCredential (android.content.Context context, CreateCredentialRequest request, object? continuation)
+		/// <summary>The provider that the app names, while it says it is available; else the built-in store.</summary>
+		object? Provider => context.credentialProvider is { } provider && (bool) JavaVM.CallVirtual (provider, "isAvailableOnDevice", "()Z")! ? provider : null;
+
+		// The suspend forms run the async ones on a direct executor, so they answer at once: the
+		// result, or the exception thrown.
+
+		public object createCredential (android.content.Context context, CreateCredentialRequest request, object? continuation) =>
+			Await ((executor, callback) => createCredentialAsync (context, request, null, executor, callback));
+
+		public object getCredential (android.content.Context context, GetCredentialRequest request, object? continuation) =>
+			Await ((executor, callback) => getCredentialAsync (context, request, null, executor, callback));
+
+		public object getCredential (android.content.Context context, PrepareGetCredentialResponse.PendingGetCredentialHandle handle, object? continuation) =>
+			Await ((executor, callback) => getCredentialAsync (context, handle, null, executor, callback));
+
+		public object prepareGetCredential (GetCredentialRequest request, object? continuation) =>
+			Await ((executor, callback) => prepareGetCredentialAsync (request, null, executor, callback));
+
+		public object clearCredentialState (ClearCredentialStateRequest request, object? continuation) =>
+			Await ((executor, callback) => clearCredentialStateAsync (request, null, executor, callback));
+
+		static object Await (Action<object, object> call)
+		{
+			var outcome = new Outcome ();
+			call (new DirectExecutor (), outcome);
+			return outcome.error != null ? throw outcome.error : outcome.result ?? throw new java.lang.IllegalArgumentException ("the provider did not answer");
+		}
+
+		sealed class DirectExecutor
+		{
+			public void execute (object command) => JavaVM.Peer<Java.Lang.IRunnable> (command)!.Run ();
+		}
+
+		// The built-in store.
+
+		object Create (CreateCredentialRequest request)
 		{
 			var type = (string) JavaVM.CallVirtual (request, "getType", "()Ljava/lang/String;")!;
 			var data = (Bundle) JavaVM.CallVirtual (request, "getCredentialData", "()Landroid/os/Bundle;")!;
@@ -48,7 +95,7 @@ namespace androidx.credentials
 			return CreateCredentialResponse.createFrom (type, new Bundle (data));
 		}
 
-		public object getCredential (android.content.Context context, GetCredentialRequest request, object? continuation)
+		object Get (GetCredentialRequest request)
 		{
 			var options = request.getCredentialOptions ().Cast<CredentialOption> ().ToList ();
 			lock (store) {
@@ -59,13 +106,8 @@ namespace androidx.credentials
 			}
 		}
 
-		public object getCredential (android.content.Context context, PrepareGetCredentialResponse.PendingGetCredentialHandle handle, object? continuation) =>
-			getCredential (context, handle.request, continuation);
-
-		public object prepareGetCredential (GetCredentialRequest request, object? continuation) => new PrepareGetCredentialResponse (request);
-
 		/// <summary>Clears the caller's sign-in state; the stored credentials stay.</summary>
-		public object clearCredentialState (ClearCredentialStateRequest request, object? continuation)
+		object Clear ()
 		{
 			lock (store)
 				signedIn = null;
@@ -77,20 +119,45 @@ namespace androidx.credentials
 
 		// The async forms answer through the callback, on the caller's executor.
 
-		public void createCredentialAsync (android.content.Context context, CreateCredentialRequest request, CancellationSignal? signal, object executor, object callback) =>
-			Answer (executor, callback, () => createCredential (context, request, null));
+		public void createCredentialAsync (android.content.Context context, CreateCredentialRequest request, CancellationSignal? signal, object executor, object callback)
+		{
+			if (Provider is { } provider)
+				JavaVM.CallVirtual (provider, "onCreateCredential", "(Landroid/content/Context;Landroidx/credentials/CreateCredentialRequest;Landroid/os/CancellationSignal;" + CALLBACK, context, request, signal, executor, callback);
+			else
+				Answer (executor, callback, () => Create (request));
+		}
 
-		public void getCredentialAsync (android.content.Context context, GetCredentialRequest request, CancellationSignal? signal, object executor, object callback) =>
-			Answer (executor, callback, () => getCredential (context, request, null));
+		public void getCredentialAsync (android.content.Context context, GetCredentialRequest request, CancellationSignal? signal, object executor, object callback)
+		{
+			if (Provider is { } provider)
+				JavaVM.CallVirtual (provider, "onGetCredential", "(Landroid/content/Context;Landroidx/credentials/GetCredentialRequest;Landroid/os/CancellationSignal;" + CALLBACK, context, request, signal, executor, callback);
+			else
+				Answer (executor, callback, () => Get (request));
+		}
 
-		public void getCredentialAsync (android.content.Context context, PrepareGetCredentialResponse.PendingGetCredentialHandle handle, CancellationSignal? signal, object executor, object callback) =>
-			Answer (executor, callback, () => getCredential (context, handle, null));
+		public void getCredentialAsync (android.content.Context context, PrepareGetCredentialResponse.PendingGetCredentialHandle handle, CancellationSignal? signal, object executor, object callback)
+		{
+			if (Provider is { } provider)
+				JavaVM.CallVirtual (provider, "onGetCredential", "(Landroid/content/Context;Landroidx/credentials/PrepareGetCredentialResponse$PendingGetCredentialHandle;Landroid/os/CancellationSignal;" + CALLBACK, context, handle, signal, executor, callback);
+			else
+				Answer (executor, callback, () => Get (handle.request));
+		}
 
-		public void prepareGetCredentialAsync (GetCredentialRequest request, CancellationSignal? signal, object executor, object callback) =>
-			Answer (executor, callback, () => prepareGetCredential (request, null));
+		public void prepareGetCredentialAsync (GetCredentialRequest request, CancellationSignal? signal, object executor, object callback)
+		{
+			if (Provider is { } provider)
+				JavaVM.CallVirtual (provider, "onPrepareCredential", "(Landroidx/credentials/GetCredentialRequest;Landroid/os/CancellationSignal;" + CALLBACK, request, signal, executor, callback);
+			else
+				Answer (executor, callback, () => new PrepareGetCredentialResponse (request));
+		}
 
-		public void clearCredentialStateAsync (ClearCredentialStateRequest request, CancellationSignal? signal, object executor, object callback) =>
-			Answer (executor, callback, () => clearCredentialState (request, null));
+		public void clearCredentialStateAsync (ClearCredentialStateRequest request, CancellationSignal? signal, object executor, object callback)
+		{
+			if (Provider is { } provider)
+				JavaVM.CallVirtual (provider, "onClearCredential", "(Landroidx/credentials/ClearCredentialStateRequest;Landroid/os/CancellationSignal;" + CALLBACK, request, signal, executor, callback);
+			else
+				Answer (executor, callback, Clear);
+		}
 
 		static void Answer (object executor, object callback, Func<object> call)
 		{
