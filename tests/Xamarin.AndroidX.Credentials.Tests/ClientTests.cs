@@ -59,6 +59,24 @@ public class ClientTests
 	}
 
 	[Fact]
+	public void CustomCredentialSavedThenSignsIn ()
+	{
+		var manager = ICredentialManager.Create (context);
+		var data = new Bundle ();
+		data.PutString ("token", "t1");
+		var saved = new Callback ();
+		manager.CreateCredentialAsync (context, new CreateCustomCredentialRequest ("com.example.TOKEN", data, new Bundle (), false, new CreateCredentialRequest.DisplayInfo ("u", "U")), null, executor, saved);
+		var response = Assert.IsType<CreateCustomCredentialResponse> (saved.Result);
+		Assert.Equal (("com.example.TOKEN", "t1"), (response.Type, response.Data.GetString ("token")));
+
+		var callback = new Callback ();
+		var option = new GetCustomCredentialOption ("com.example.TOKEN", new Bundle (), new Bundle (), false);
+		manager.GetCredentialAsync (context, new GetCredentialRequest.Builder ().AddCredentialOption (option).Build (), null, executor, callback);
+		var credential = Assert.IsType<GetCredentialResponse> (callback.Result).Credential;
+		Assert.Equal (("com.example.TOKEN", "t1"), (credential.Type, credential.Data.GetString ("token")));
+	}
+
+	[Fact]
 	public void NothingMatchingAnswersGetCredentialException ()
 	{
 		var manager = ICredentialManager.Companion.Create (context);
@@ -120,8 +138,14 @@ public class ClientTests
 	}
 
 	[Fact]
-	public void ClearExceptionsGiveTypeAndMessage ()
+	public void ExceptionsGiveTypeAndMessage ()
 	{
+		CreateCredentialException cancelled = new CreateCredentialCancellationException ("user left");
+		Assert.Equal ((CreateCredentialCancellationException.TypeCreateCredentialCancellationException, "user left"), (cancelled.Type, cancelled.ErrorMessage));
+		CreateCredentialException interrupted = new CreateCredentialInterruptedException ();
+		Assert.Equal ((CreateCredentialInterruptedException.TypeCreateCredentialInterruptedException, null), (interrupted.Type, interrupted.ErrorMessage));
+		CreateCredentialException custom = new CreateCredentialCustomException ("com.example.ERROR", "bad");
+		Assert.Equal (("com.example.ERROR", "bad"), (custom.Type, custom.ErrorMessage));
 		ClearCredentialException unsupported = new ClearCredentialUnsupportedException ("not here");
 		Assert.Equal ((ClearCredentialUnsupportedException.TypeClearCredentialUnsupportedException, "not here"), (unsupported.Type, unsupported.ErrorMessage));
 		ClearCredentialException unknown = new ClearCredentialUnknownException ();
