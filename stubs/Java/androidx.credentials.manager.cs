@@ -38,7 +38,7 @@ namespace androidx.credentials
 
 	internal sealed class CredentialManagerImpl : CredentialManager
 	{
-		const string CALLBACK = "Ljava/util/concurrent/Executor;Landroidx/credentials/CredentialManagerCallback;)V";
+		const string SIGNAL_EXECUTOR_CALLBACK = "Landroid/os/CancellationSignal;Ljava/util/concurrent/Executor;Landroidx/credentials/CredentialManagerCallback;)V";
 		static readonly ConditionalWeakTable<android.content.Context, CredentialManagerImpl> managers = new ();
 		readonly android.content.Context context;
 		readonly List<Credential> store = new ();
@@ -119,44 +119,29 @@ namespace androidx.credentials
 
 		// The async forms answer through the callback, on the caller's executor.
 
-		public void createCredentialAsync (android.content.Context context, CreateCredentialRequest request, CancellationSignal? signal, object executor, object callback)
-		{
-			if (Provider is { } provider)
-				JavaVM.CallVirtual (provider, "onCreateCredential", "(Landroid/content/Context;Landroidx/credentials/CreateCredentialRequest;Landroid/os/CancellationSignal;" + CALLBACK, context, request, signal, executor, callback);
-			else
-				Answer (executor, callback, () => Create (request));
-		}
+		public void createCredentialAsync (android.content.Context context, CreateCredentialRequest request, CancellationSignal? signal, object executor, object callback) =>
+			Ask (executor, callback, () => Create (request), "onCreateCredential", "Landroid/content/Context;Landroidx/credentials/CreateCredentialRequest;", context, request, signal);
 
-		public void getCredentialAsync (android.content.Context context, GetCredentialRequest request, CancellationSignal? signal, object executor, object callback)
-		{
-			if (Provider is { } provider)
-				JavaVM.CallVirtual (provider, "onGetCredential", "(Landroid/content/Context;Landroidx/credentials/GetCredentialRequest;Landroid/os/CancellationSignal;" + CALLBACK, context, request, signal, executor, callback);
-			else
-				Answer (executor, callback, () => Get (request));
-		}
+		public void getCredentialAsync (android.content.Context context, GetCredentialRequest request, CancellationSignal? signal, object executor, object callback) =>
+			Ask (executor, callback, () => Get (request), "onGetCredential", "Landroid/content/Context;Landroidx/credentials/GetCredentialRequest;", context, request, signal);
 
-		public void getCredentialAsync (android.content.Context context, PrepareGetCredentialResponse.PendingGetCredentialHandle handle, CancellationSignal? signal, object executor, object callback)
-		{
-			if (Provider is { } provider)
-				JavaVM.CallVirtual (provider, "onGetCredential", "(Landroid/content/Context;Landroidx/credentials/PrepareGetCredentialResponse$PendingGetCredentialHandle;Landroid/os/CancellationSignal;" + CALLBACK, context, handle, signal, executor, callback);
-			else
-				Answer (executor, callback, () => Get (handle.request));
-		}
+		public void getCredentialAsync (android.content.Context context, PrepareGetCredentialResponse.PendingGetCredentialHandle handle, CancellationSignal? signal, object executor, object callback) =>
+			Ask (executor, callback, () => Get (handle.request), "onGetCredential", "Landroid/content/Context;Landroidx/credentials/PrepareGetCredentialResponse$PendingGetCredentialHandle;", context, handle, signal);
 
-		public void prepareGetCredentialAsync (GetCredentialRequest request, CancellationSignal? signal, object executor, object callback)
-		{
-			if (Provider is { } provider)
-				JavaVM.CallVirtual (provider, "onPrepareCredential", "(Landroidx/credentials/GetCredentialRequest;Landroid/os/CancellationSignal;" + CALLBACK, request, signal, executor, callback);
-			else
-				Answer (executor, callback, () => new PrepareGetCredentialResponse (request));
-		}
+		public void prepareGetCredentialAsync (GetCredentialRequest request, CancellationSignal? signal, object executor, object callback) =>
+			Ask (executor, callback, () => new PrepareGetCredentialResponse (request), "onPrepareCredential", "Landroidx/credentials/GetCredentialRequest;", request, signal);
 
-		public void clearCredentialStateAsync (ClearCredentialStateRequest request, CancellationSignal? signal, object executor, object callback)
+		public void clearCredentialStateAsync (ClearCredentialStateRequest request, CancellationSignal? signal, object executor, object callback) =>
+			Ask (executor, callback, Clear, "onClearCredential", "Landroidx/credentials/ClearCredentialStateRequest;", request, signal);
+
+		/// <summary>Hands the call to the app's provider, whose method takes the given leading
+		/// parameters, then the executor and callback; else the built-in store answers.</summary>
+		void Ask (object executor, object callback, Func<object> builtIn, string method, string parameters, params object? [] args)
 		{
 			if (Provider is { } provider)
-				JavaVM.CallVirtual (provider, "onClearCredential", "(Landroidx/credentials/ClearCredentialStateRequest;Landroid/os/CancellationSignal;" + CALLBACK, request, signal, executor, callback);
+				JavaVM.CallVirtual (provider, method, "(" + parameters + SIGNAL_EXECUTOR_CALLBACK, [.. args, executor, callback]);
 			else
-				Answer (executor, callback, Clear);
+				Answer (executor, callback, builtIn);
 		}
 
 		static void Answer (object executor, object callback, Func<object> call)

@@ -41,7 +41,7 @@ namespace androidx.credentials.provider
 		public Icon? getIcon () => icon;
 		public bool isAutoSelectAllowed () => autoSelectAllowed;
 
-		protected static string Required (string? value, string name) =>
+		internal static string Required (string? value, string name) =>
 			string.IsNullOrWhiteSpace (value) ? throw new java.lang.IllegalArgumentException (name + " must not be empty") : value;
 
 		/// <summary>The slice of an entry: its type, option, common fields and the given ones.</summary>
@@ -75,7 +75,7 @@ namespace androidx.credentials.provider
 			};
 		}
 
-		protected static Instant? LastUsedTime (Slice slice) => slice.get ("lastUsedTime") is long millis ? new Instant (millis) : null;
+		internal static Instant? LastUsedTime (Slice slice) => slice.get ("lastUsedTime") is long millis ? new Instant (millis) : null;
 
 		public static Slice toSlice (CredentialEntry entry) => entry switch {
 			PasswordCredentialEntry e => PasswordCredentialEntry.toSlice (e),
@@ -261,9 +261,7 @@ namespace androidx.credentials.provider
 
 		public CreateEntry (string accountName, PendingIntent pendingIntent, string? description, Instant? lastUsedTime, Icon? icon, int? passwordCredentialCount, int? publicKeyCredentialCount, int? totalCredentialCount, bool isAutoSelectAllowed)
 		{
-			if (string.IsNullOrWhiteSpace (accountName))
-				throw new java.lang.IllegalArgumentException ("accountName must not be empty");
-			this.accountName = accountName;
+			this.accountName = CredentialEntry.Required (accountName, "accountName");
 			this.pendingIntent = pendingIntent;
 			this.description = description;
 			this.lastUsedTime = lastUsedTime;
@@ -298,7 +296,7 @@ namespace androidx.credentials.provider
 		public static CreateEntry? fromSlice (Slice slice) =>
 			slice.get ("accountName") is string accountName
 				? new (accountName, (PendingIntent) slice.get ("pendingIntent")!, (string?) slice.get ("description"),
-					slice.get ("lastUsedTime") is long millis ? new Instant (millis) : null, (Icon?) slice.get ("icon"),
+					CredentialEntry.LastUsedTime (slice), (Icon?) slice.get ("icon"),
 					(int?) slice.get ("passwordCredentialCount"), (int?) slice.get ("publicKeyCredentialCount"), (int?) slice.get ("totalCredentialCount"),
 					(bool) slice.get ("autoSelectAllowed")!)
 				: null;
@@ -340,9 +338,7 @@ namespace androidx.credentials.provider
 
 		public Action (string title, PendingIntent pendingIntent, string? subtitle)
 		{
-			if (string.IsNullOrWhiteSpace (title))
-				throw new java.lang.IllegalArgumentException ("title must not be empty");
-			this.title = title;
+			this.title = CredentialEntry.Required (title, "title");
 			this.pendingIntent = pendingIntent;
 			this.subtitle = subtitle;
 		}
@@ -383,9 +379,7 @@ namespace androidx.credentials.provider
 
 		public AuthenticationAction (string title, PendingIntent pendingIntent)
 		{
-			if (string.IsNullOrWhiteSpace (title))
-				throw new java.lang.IllegalArgumentException ("title must not be empty");
-			this.title = title;
+			this.title = CredentialEntry.Required (title, "title");
 			this.pendingIntent = pendingIntent;
 		}
 
