@@ -197,7 +197,7 @@ internal static class JavaVM
 		int dot = id.IndexOf ('.');
 		if (dot < 0) {
 			var ps = ParseSignature (id).Parameters.Select (MapType).ToArray ();
-			return t.GetConstructor (All, ps);
+			return t.GetConstructor (All & ~BindingFlags.Static, ps);
 		}
 		string name = id [..dot], sig = id [(dot + 1)..];
 		if (!sig.StartsWith ('(')) {

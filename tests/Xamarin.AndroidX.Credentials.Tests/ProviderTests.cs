@@ -206,7 +206,7 @@ public class ProviderTests
 		Assert.Equal ("alice@example.com", Assert.IsType<Android.Credentials.CreateCredentialResponse> (result.GetParcelableExtra (Platform.CredentialProviderService.ExtraCreateCredentialResponse)).Data.GetString ("androidx.credentials.BUNDLE_KEY_ID"));
 		Assert.Equal ("com.example.NO_ACCOUNT",
 			result.GetParcelableExtra (Platform.CredentialProviderService.ExtraGetCredentialException).JavaCast<Android.Credentials.GetCredentialException> ()!.Type);
-		PendingIntentHandler.SetBeginGetCredentialResponse (result, new BeginGetCredentialResponse.Builder ().Build ());
+		PendingIntentHandler.SetBeginGetCredentialResponse (result, new BeginGetCredentialResponse ());
 		Assert.IsType<Platform.BeginGetCredentialResponse> (result.GetParcelableExtra (Platform.CredentialProviderService.ExtraBeginGetCredentialResponse));
 	}
 }
