@@ -5,8 +5,8 @@
  * wraps the returned reference. Each of those members is also paired with a cached delegate field,
  * a handler getter and a static n_ callback, which is the route Java takes to reach a managed
  * implementation. The callback-style members and the settings member have no body here, so any
- * implementer must supply them. The static Create and the Companion property both obtain a manager
- * instance through Java.
+ * implementer must supply them. The static Create obtains a manager instance through Java, and so
+ * does the Create of the companion object that the Companion property gives.
  */
 using System;
 using Android.Runtime;

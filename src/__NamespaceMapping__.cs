@@ -1,8 +1,8 @@
 using System;
 
 // The delegate types that the binding's connectors cast their n_ callbacks to: P for each pointer
-// (JNI environment, this) and reference argument, Z for a boolean, then _L for a reference
-// returned, _Z for a boolean and _V for nothing.
+// (JNI environment, this), L for each reference argument, then _L for a reference returned, _Z
+// for a boolean and _V for nothing.
 delegate IntPtr _JniMarshal_PP_L (IntPtr jnienv, IntPtr klass);
 delegate bool _JniMarshal_PP_Z (IntPtr jnienv, IntPtr klass);
 delegate void _JniMarshal_PPL_V (IntPtr jnienv, IntPtr klass, IntPtr p0);

@@ -3,7 +3,8 @@
  * credential options plus calling-app info, or read those two values back. Construction and both
  * getters go through the shared `_members` table, which maps each Java member signature to a JNI
  * call on the wrapped object. Each getter makes a fresh JNI call and wraps the returned local
- * reference, so repeated reads return new managed wrappers.
+ * reference, so each read gives a new list, while an object that has a managed peer comes back as
+ * that peer.
  */
 using System;
 using System.Collections.Generic;
