@@ -45,8 +45,8 @@ namespace AndroidX.Credentials
 				// A null context is passed as Java null. Otherwise its handle goes in, and
 				// KeepAlive in finally holds the context wrapper until the static call returns.
 				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
-				var __id = _members.StaticMethods.InvokeObjectMethod ("create.(Landroid/content/Context;)Landroidx/credentials/CredentialManager;", __args);
-				return global::Java.Lang.Object.GetObject<global::AndroidX.Credentials.ICredentialManager> (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("create.(Landroid/content/Context;)Landroidx/credentials/CredentialManager;", __args);
+				return global::Java.Lang.Object.GetObject<global::AndroidX.Credentials.ICredentialManager> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (context);
 			}

@@ -143,11 +143,11 @@ public interface ICredentialProvider : global::Android.Runtime.IJavaObject, glob
 	private static void n_OnPrepareCredential_Landroidx_credentials_GetCredentialRequest_Landroid_os_CancellationSignal_Ljava_util_concurrent_Executor_Landroidx_credentials_CredentialManagerCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_request, IntPtr native_cancellationSignal, IntPtr native_executor, IntPtr native__callback)
 	{
 		global::AndroidX.Credentials.ICredentialProvider __this = global::Java.Lang.Object.GetObject<global::AndroidX.Credentials.ICredentialProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		global::AndroidX.Credentials.GetCredentialRequest __request = global::Java.Lang.Object.GetObject<global::AndroidX.Credentials.GetCredentialRequest> (native_request, JniHandleOwnership.DoNotTransfer)!;
+		global::AndroidX.Credentials.GetCredentialRequest p0 = global::Java.Lang.Object.GetObject<global::AndroidX.Credentials.GetCredentialRequest> (native_request, JniHandleOwnership.DoNotTransfer)!;
 		global::Android.OS.CancellationSignal p1 = global::Java.Lang.Object.GetObject<global::Android.OS.CancellationSignal> (native_cancellationSignal, JniHandleOwnership.DoNotTransfer)!;
 		global::Java.Util.Concurrent.IExecutor p2 = global::Java.Lang.Object.GetObject<global::Java.Util.Concurrent.IExecutor> (native_executor, JniHandleOwnership.DoNotTransfer)!;
 		global::AndroidX.Credentials.ICredentialManagerCallback p3 = global::Java.Lang.Object.GetObject<global::AndroidX.Credentials.ICredentialManagerCallback> (native__callback, JniHandleOwnership.DoNotTransfer)!;
-		__this.OnPrepareCredential (__request, p1, p2, p3);
+		__this.OnPrepareCredential (p0, p1, p2, p3);
 	}
 #pragma warning restore 0169
 

@@ -67,7 +67,7 @@ namespace AndroidX.Credentials.Provider {
 		/// Key for getCandidateQueryData held as a field rather than a local constant; same
 		/// "name.signature" format, no parameters, a Bundle result.
 		/// </summary>
-		const string __id_getCandidateQueryData_0 = "getCandidateQueryData.()Landroid/os/Bundle;";
+		const string __id_getCandidateQueryData = "getCandidateQueryData.()Landroid/os/Bundle;";
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='androidx.credentials.provider']/class[@name='BeginGetCredentialOption']/method[@name='getCandidateQueryData' and count(parameter)=0]"
 		public unsafe global::Android.OS.Bundle? CandidateQueryData {
@@ -75,7 +75,7 @@ namespace AndroidX.Credentials.Provider {
 			get {
 				// Non-virtual call, so the implementation declared on this Java class runs, not an
 				// override in a Java subclass.
-				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id_getCandidateQueryData_0, this, null);
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id_getCandidateQueryData, this, null);
 				// GetObject wraps the returned Bundle, reusing an existing peer for it when there
 				// is one; a null Java result gives null.
 				return global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);

@@ -367,22 +367,21 @@ public sealed class BeginGetCredentialResponse : Java.Lang.Object {
 		}
 
 		/// <summary>
-		/// The parameter carries unlock actions despite its name; the list handling is the same as
-		/// in SetActions.
+		/// The list handling is the same as in SetActions.
 		/// </summary>
 		[Register ("setAuthenticationActions", "(Ljava/util/List;)Landroidx/credentials/provider/BeginGetCredentialResponse$Builder;", "")]
-		public unsafe Builder SetAuthenticationActions (IList<AuthenticationAction> authenticationEntries)
+		public unsafe Builder SetAuthenticationActions (IList<AuthenticationAction> authenticationActions)
 		{
 			const string __id = "setAuthenticationActions.(Ljava/util/List;)Landroidx/credentials/provider/BeginGetCredentialResponse$Builder;";
-			nint native_authenticationEntries = JavaList<AuthenticationAction>.ToLocalJniHandle (authenticationEntries);
+			nint native_authenticationActions = JavaList<AuthenticationAction>.ToLocalJniHandle (authenticationActions);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_authenticationEntries);
+				__args [0] = new JniArgumentValue (native_authenticationActions);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 				return Java.Lang.Object.GetObject<Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				JNIEnv.DeleteLocalRef (native_authenticationEntries);
-				GC.KeepAlive (authenticationEntries);
+				JNIEnv.DeleteLocalRef (native_authenticationActions);
+				GC.KeepAlive (authenticationActions);
 			}
 		}
 

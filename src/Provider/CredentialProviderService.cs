@@ -67,14 +67,13 @@ namespace AndroidX.Credentials.Provider
 			if (Handle != IntPtr.Zero)
 				return;
 			
-			JniObjectReference o;
 			// GetType() is passed instead of this class, so the Java object is created as the
 			// subclass's own Java type. Platform callbacks then reach that subclass.
-			o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// The local reference from StartCreateInstance is handed to this wrapper, which owns
 			// and releases it. It must be set before FinishCreateInstance runs the Java
 			// constructor on it.
-			SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 		

@@ -547,11 +547,11 @@ namespace AndroidX.Credentials.Provider {
 			{
 				// A null string stays null; otherwise it is wrapped in a Java string so it can go
 				// through the ICharSequence overload.
-				global::Java.Lang.String native_subtitle = subtitle == null ? null : new global::Java.Lang.String (subtitle);
-				var __result = SetSubtitle (native_subtitle)!;
+				global::Java.Lang.String jls_subtitle = subtitle == null ? null : new global::Java.Lang.String (subtitle);
+				var __result = SetSubtitle (jls_subtitle)!;
 				// Disposes only the temporary managed wrapper made above once the setter has
 				// returned; a null wrapper is skipped.
-				native_subtitle?.Dispose ();
+				jls_subtitle?.Dispose ();
 				return __result;
 			}
 
@@ -582,11 +582,11 @@ namespace AndroidX.Credentials.Provider {
 			{
 				// Same pattern as the string SetSubtitle: null passes through as null, and other
 				// text is wrapped as a Java string for the ICharSequence overload.
-				global::Java.Lang.String native_typeDisplayName = typeDisplayName == null ? null : new global::Java.Lang.String (typeDisplayName);
-				var __result = SetTypeDisplayName (native_typeDisplayName)!;
+				global::Java.Lang.String jls_typeDisplayName = typeDisplayName == null ? null : new global::Java.Lang.String (typeDisplayName);
+				var __result = SetTypeDisplayName (jls_typeDisplayName)!;
 				// The temporary wrapper is disposed after the call, and the builder result is
 				// returned unchanged.
-				native_typeDisplayName?.Dispose ();
+				jls_typeDisplayName?.Dispose ();
 				return __result;
 			}
 		}
