@@ -76,7 +76,7 @@ namespace AndroidX.Credentials.Provider {
 			// The base call starts with no Java object, so a non-zero handle means one is already
 			// bound to this peer; construction stops here rather than creating a second Java
 			// object.
-			if (((global::Java.Interop.IJavaPeerable)this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			// Creates a Java string local reference from requestJson; this method owns it and
@@ -118,7 +118,7 @@ namespace AndroidX.Credentials.Provider {
 		{
 			// Same flow as the three-argument constructor, with a fourth argument, clientDataHash,
 			// marshalled as a Java byte array matching "[B" in the signature.
-			if (((global::Java.Interop.IJavaPeerable)this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			IntPtr native_requestJson = global::Android.Runtime.JNIEnv.NewString (requestJson);

@@ -77,7 +77,7 @@ namespace AndroidX.Credentials.Provider {
 		{
 			// The base call starts with no Java object, so a non-zero handle means one is already
 			// bound to this peer and a second must not be created.
-			if (((global::Java.Interop.IJavaPeerable)this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			// Turns the managed list into a local reference to a Java list of the option objects;
@@ -109,7 +109,7 @@ namespace AndroidX.Credentials.Provider {
 		{
 			// Same steps as the one-argument constructor, with callingAppInfo as a second
 			// argument.
-			if (((global::Java.Interop.IJavaPeerable)this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			IntPtr native_beginGetCredentialOptions = global::Android.Runtime.JavaList<global::AndroidX.Credentials.Provider.BeginGetCredentialOption>.ToLocalJniHandle (beginGetCredentialOptions);
@@ -259,7 +259,7 @@ namespace AndroidX.Credentials.Provider {
 			{
 				// Stops if a Java object is already bound to this peer, so a second one is not
 				// created.
-				if (((global::Java.Interop.IJavaPeerable)this).Handle != IntPtr.Zero)
+				if (Handle != IntPtr.Zero)
 					return;
 
 				try {

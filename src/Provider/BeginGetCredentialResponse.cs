@@ -211,8 +211,7 @@ public sealed class BeginGetCredentialResponse : Java.Lang.Object {
 
 	/// <summary>
 	/// Counterpart of AsBundle: a Bundle made there can be passed here to get a response wrapper
-	/// back. The cast to Java.Lang.Object exists only to reach the Bundle's Handle, and a null
-	/// bundle is sent as Java null.
+	/// back. A null bundle is sent as Java null.
 	/// </summary>
 	[Register ("fromBundle", "(Landroid/os/Bundle;)Landroidx/credentials/provider/BeginGetCredentialResponse;", "")]
 	public static unsafe BeginGetCredentialResponse FromBundle (Android.OS.Bundle bundle)
