@@ -555,8 +555,7 @@ namespace AndroidX.Credentials {
 		[Register ("preferImmediatelyAvailableCredentials", "()Z", "")]
 		public unsafe bool PreferImmediatelyAvailableCredentials ()
 		{
-			// Calls the Java preferImmediatelyAvailableCredentials method; it is a method here
-			// rather than a property, so each call crosses JNI again.
+			// Calls the Java preferImmediatelyAvailableCredentials method on every call.
 			return _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("preferImmediatelyAvailableCredentials.()Z", this, null);
 		}
 

@@ -56,7 +56,7 @@ namespace AndroidX.Credentials {
 		static readonly JniPeerMembers _members =  new XAPeerMembers ("androidx/credentials/CreateCredentialResponse", typeof (CreateCredentialResponse));
 
 		/// <summary>
-		/// Response data Bundle, wrapped anew on each read; null if Java returns none.
+		/// Response data Bundle; null if Java returns none.
 		/// </summary>
 		public unsafe global::Android.OS.Bundle? Data {
 			// Metadata.xml XPath method reference: path="/api/package[@name='androidx.credentials']/class[@name='CreateCredentialResponse']/method[@name='getData' and count(parameter)=0]"

@@ -2,7 +2,7 @@
  * Wraps the Java object that carries the credential returned for a get-credential request. Managed
  * code can build one around a Credential, or receive one from Java and read its Credential back.
  * It uses the same peer-members table, ordered three-step construction and keep-alive pattern as
- * the request wrapper above.
+ * the GetCredentialRequest wrapper.
  */
 using System;
 using Android.Runtime;
@@ -55,8 +55,7 @@ namespace AndroidX.Credentials {
 		[Register (".ctor", "(Landroidx/credentials/Credential;)V", "")]
 		public unsafe GetCredentialResponse (global::AndroidX.Credentials.Credential? credential) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			// Skips creation when a handle is already attached, for example when this wrapper is
-			// being bound to an existing Java response.
+			// Skips creation when a handle is already attached.
 			if (Handle != IntPtr.Zero)
 				return;
 

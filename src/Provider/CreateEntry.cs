@@ -346,8 +346,7 @@ namespace AndroidX.Credentials.Provider
 			}
 
 			/// <summary>
-			/// Used when a Java builder reference is wrapped, which happens to the return value of
-			/// every setter below.
+			/// Used when a Java builder reference is wrapped.
 			/// </summary>
 			internal Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 

@@ -375,7 +375,7 @@ namespace AndroidX.Credentials.Provider {
 			}
 
 			/// <summary>
-			/// Wraps an existing Java builder, for example the one that each setter returns.
+			/// Wraps an existing Java builder.
 			/// </summary>
 			internal Builder (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
